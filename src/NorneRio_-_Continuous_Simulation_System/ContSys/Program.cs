@@ -1,0 +1,29 @@
+using System;
+using System.Windows.Forms;
+using ContSys;
+
+namespace ContSys
+{
+    static class Program
+    {
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+
+            // PORT 설정
+            Application.Run(new ConnectionForm());
+
+            StateMachine tmpStateMachine = new StateMachine();
+            tmpStateMachine.Start();
+            Application.Run(new Overview(tmpStateMachine)); 
+
+        }
+
+    }
+
+}
