@@ -16,9 +16,11 @@ namespace ContSys
             Application.SetCompatibleTextRenderingDefault(false);
 
             // PORT 설정
-            Application.Run(new ConnectionForm());
+            ConnectionForm connectionForm = new ConnectionForm();
+            Application.Run(connectionForm);
 
             StateMachine tmpStateMachine = new StateMachine();
+            tmpStateMachine.SlavePort = connectionForm.PortName;
             tmpStateMachine.Start();
             Application.Run(new Overview(tmpStateMachine)); 
 
