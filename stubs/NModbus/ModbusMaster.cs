@@ -1,6 +1,5 @@
 // Stand-in for the NModbus and NModbus.Serial packages, which no registry here serves:
 // a Modbus RTU master over an opened SerialPort, with only the members that ContSys calls.
-using System;
 using System.IO;
 using System.IO.Ports;
 
@@ -79,14 +78,14 @@ namespace NModbus
         byte[] Request(byte slave, byte function, ushort address, ushort value)
         {
             byte[] request = { slave, function, (byte)(address >> 8), (byte)address, (byte)(value >> 8), (byte)value, 0, 0 };
-            Crc16.Append(request, 6);
+            RtuFrame.AppendCrc(request, 6);
             lock (port)
             {
                 port.DiscardInBuffer();
                 port.Write(request, 0, request.Length);
 
                 byte[] response = new byte[260];
-                ReadExactly(response, 0, 3);
+                RtuFrame.Read(port, response, 0, 3);
                 int length;
                 if (response[1] == function && function <= 3)
                     length = 5 + response[2];   // slave, function, byte count, data, CRC
@@ -94,9 +93,9 @@ namespace NModbus
                     length = 8;                 // the echo of a write
                 else
                     length = 5;                 // slave, function | 0x80, exception code, CRC
-                ReadExactly(response, 3, length - 3);
+                RtuFrame.Read(port, response, 3, length - 3);
 
-                if (!Crc16.Check(response, length))
+                if (!RtuFrame.CheckCrc(response, length))
                     throw new IOException("Modbus response with a wrong CRC");
                 if (response[0] != slave)
                     throw new IOException("Modbus response from slave " + response[0] + " instead of " + slave);
@@ -105,18 +104,6 @@ namespace NModbus
                 if (response[1] != function)
                     throw new IOException("Modbus response to function " + response[1] + " instead of " + function);
                 return response;
-            }
-        }
-
-        void ReadExactly(byte[] buffer, int offset, int count)
-        {
-            while (count > 0)
-            {
-                int read = port.Read(buffer, offset, count);
-                if (read <= 0)
-                    throw new IOException("Serial line closed");
-                offset += read;
-                count -= read;
             }
         }
     }

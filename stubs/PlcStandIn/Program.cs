@@ -46,15 +46,15 @@ namespace PlcStandIn
                 try
                 {
                     port.ReadTimeout = SerialPort.InfiniteTimeout;
-                    ReadExactly(port, request, 0, 1);
+                    RtuFrame.Read(port, request, 0, 1);
                     port.ReadTimeout = 100;   // the rest of the frame follows at once
-                    ReadExactly(port, request, 1, 7);
+                    RtuFrame.Read(port, request, 1, 7);
                 }
                 catch (TimeoutException)
                 {
                     continue;
                 }
-                if (!Crc16.Check(request, 8))
+                if (!RtuFrame.CheckCrc(request, 8))
                 {
                     port.DiscardInBuffer();
                     continue;
@@ -111,27 +111,15 @@ namespace PlcStandIn
             }
             response[0] = request[0];
             response[1] = function;
-            Crc16.Append(response, response.Length - 2);
+            RtuFrame.AppendCrc(response, response.Length - 2);
             return response;
         }
 
         static byte[] Exception(byte[] request, byte code)
         {
             byte[] response = { request[0], (byte)(request[1] | 0x80), code, 0, 0 };
-            Crc16.Append(response, 3);
+            RtuFrame.AppendCrc(response, 3);
             return response;
-        }
-
-        static void ReadExactly(SerialPort port, byte[] buffer, int offset, int count)
-        {
-            while (count > 0)
-            {
-                int read = port.Read(buffer, offset, count);
-                if (read <= 0)
-                    throw new IOException("Serial line closed");
-                offset += read;
-                count -= read;
-            }
         }
     }
 }
