@@ -125,6 +125,7 @@ namespace ContSys.Tests
                 overview.Show();
                 TextBox pressure = Ui.Find<TextBox>(overview, "bpc_current_pressure_textBox");
                 Assert.True(Ui.WaitFor(() => pressure.Text == "-9.99"), "pressure shown: " + pressure.Text);
+                Assert.Equal("Close", Ui.Find<TextBox>(overview, "bpc_current_atmospheric_valve_opening_textBox").Text);
             }
         }
 

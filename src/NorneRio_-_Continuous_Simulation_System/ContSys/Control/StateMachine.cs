@@ -215,6 +215,8 @@ namespace ContSys
                 PID_parameter_7 = gModbusMaster.ReadHoldingRegisters(2, ADDR_PID_parameter_7, 1)[0];
                 PID_parameter_8 = gModbusMaster.ReadHoldingRegisters(2, ADDR_PID_parameter_8, 1)[0];
                 PID_parameter_9 = gModbusMaster.ReadHoldingRegisters(2, ADDR_PID_parameter_9, 1)[0];
+
+                // Power control
                 Voltage = gModbusMaster.ReadHoldingRegisters(2, ADDR_Voltage, 1)[0];
                 Current = gModbusMaster.ReadHoldingRegisters(2, ADDR_Current, 1)[0];
 
