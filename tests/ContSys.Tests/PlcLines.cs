@@ -49,7 +49,6 @@ register 4199 13     # PID parameter 3
             Sm.Start();
         }
 
-        // table null: nothing answers on the line
         public PlcLine Open(string table)
         {
             return new PlcLine(table, processes);
@@ -78,8 +77,6 @@ register 4199 13     # PID parameter 3
             PanelPort = Path.Combine(dir, "panel");
             processes.Add(Start("socat", "pty,raw,echo=0,link=" + dir + "/plc pty,raw,echo=0,link=" + PanelPort));
             Assert.True(Ui.WaitFor(() => File.Exists(PanelPort) && File.Exists(dir + "/plc")), "socat made no pty pair");
-            if (table == null)
-                return;
             File.WriteAllText(dir + "/table.txt", table);
             Plc = Start("mono", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PlcStandIn.exe") + " " + dir + "/plc " + dir + "/table.txt");
             processes.Add(Plc);
