@@ -75,7 +75,17 @@ namespace ContSys {
         }
 
         void automanPressureSetpoint_checkBox_CheckedChanged(object sender, EventArgs e) {
-
+            if (automanPressureSetpoint_checkBox.Checked) {
+                sm.boilerPressureControl_setManualSetpointForPressure();
+                setpointAutoman_label.Text = "MANUAL ";
+                setpointAutoman_label.ForeColor = System.Drawing.Color.Red;
+                writeAtmosphericSetpoint_button.Enabled = true;
+            } else {
+                sm.boilerPressureControl_setAutomaticSetpointForPressure();
+                setpointAutoman_label.Text = "AUTOMATIC ";
+                setpointAutoman_label.ForeColor = System.Drawing.Color.Green;
+                writeAtmosphericSetpoint_button.Enabled = false;
+            }
         }
 
         void writeSetpoint_button_Click(object sender, EventArgs e) {

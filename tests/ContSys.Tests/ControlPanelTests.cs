@@ -46,6 +46,31 @@ namespace ContSys.Tests
         }
 
         [Fact]
+        public void OverviewButtonsShowEachWindowAgainAfterItIsClosed()
+        {
+            using (Overview overview = new Overview(lines.Sm))
+            {
+                overview.Show();
+                AssertShowsAgain<BPC>(overview, "button_showW1");
+                AssertShowsAgain<LC>(overview, "button_showW2");
+                AssertShowsAgain<TGS>(overview, "button_showW3");
+                AssertShowsAgain<IPC>(overview, "button_showW4");
+                AssertShowsAgain<FS>(overview, "button_showFS");
+            }
+        }
+
+        static void AssertShowsAgain<T>(Overview overview, string button) where T : Form
+        {
+            Ui.Find<Button>(overview, button).PerformClick();
+            T window = Application.OpenForms.OfType<T>().Single(form => form.Visible);
+            window.Close();
+            Assert.False(window.Visible);
+            Ui.Find<Button>(overview, button).PerformClick();
+            Assert.True(window.Visible);
+            window.Close();
+        }
+
+        [Fact]
         public void FileLoggerWritesPolledValuesAfterFivePolls()
         {
             string log = Path.GetFullPath(@"C:\ControlSystemData\CS_log.txt");

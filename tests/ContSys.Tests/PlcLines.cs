@@ -36,6 +36,10 @@ register 4107 1500   # turbine speed
 register 4128 40     # turbine valve opening
 register 4108 42     # PID valve opening
 register 4199 13     # PID parameter 3
+input 1030 1         # boiler water level high
+input 1045 1         # 3-phase pump on
+input 1041 1         # electrofilter on
+input 1026 0         # chemical pump off
 ";
         readonly List<Process> processes = new List<Process>();
         public readonly PlcLine Line;
