@@ -54,10 +54,10 @@ namespace ContSys {
 
         void atmosphericValve_openclose_button_Click(object sender, EventArgs e) {
             if (atmospheric_valve_openclose_button.Text.Equals("OPEN")) {
-                sm.boilerPressureControl_setAutomaticControlAtmosphericValve();
+                sm.boilerPressureControl_manualOpenAtmosphericValve();
                 atmospheric_valve_openclose_button.Text = "ClOSE";
             } else {
-                sm.boilerPressureControl_manualOpenAtmosphericValve();
+                sm.boilerPressureControl_setAutomaticControlAtmosphericValve();
                 atmospheric_valve_openclose_button.Text = "OPEN";
             }
         }
@@ -93,7 +93,7 @@ namespace ContSys {
         }
 
         void writeAtmosphericSetpoint_button_Click(object sender, EventArgs e) {
-            sm.boilerPressureControl_setpointForAtmosphericPressure(ushort.Parse(atmospheric_setpoint_numericUpDown.Value.ToString()));
+            sm.boilerPressureControl_setpointForAtmosphericPressure(ushort.Parse(atmospheric_setpoint_numericUpDown.Value.ToString("F0")));
         }
 
         void AUTO_MAN_BUTTON_Click_1(object sender, EventArgs e) {

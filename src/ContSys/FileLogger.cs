@@ -39,7 +39,7 @@ namespace ContSys
             line += "\tfs_Current_Air_Compressor_Sprinkler_3:\t" + sm.fs_Current_Air_Compressor_Sprinkler_3_status;
             line += "\tfs_Current_Air_Compressor_Sprinkler_4:\t" + sm.fs_Current_Air_Compressor_Sprinkler_4_status;
             datas.Add(line);
-            if (datas.Count == 5)
+            if (datas.Count >= 5)
             {
                 checkLogFile();
                 using (StreamWriter sw = new StreamWriter(path, true))

@@ -28,9 +28,9 @@ namespace ContSys.Tests
                 Assert.Equal(Color.Green, valve.BackColor);
 
                 Button openClose = Ui.Find<Button>(bpc, "atmospheric_valve_openclose_button");
-                lines.Line.AssertWrites("write coil 2059 0", openClose.PerformClick);
-                Assert.Equal("ClOSE", openClose.Text);
                 lines.Line.AssertWrites("write coil 2059 1", openClose.PerformClick);
+                Assert.Equal("ClOSE", openClose.Text);
+                lines.Line.AssertWrites("write coil 2059 0", openClose.PerformClick);
                 Assert.Equal("OPEN", openClose.Text);
 
                 Button automan = Ui.Find<Button>(bpc, "AUTO_MAN_BUTTON");
@@ -43,7 +43,7 @@ namespace ContSys.Tests
                 lines.Line.AssertWrites("write coil 2060 1", () => setpointAutoman.Checked = true);
                 Assert.Equal("MANUAL ", setpointLabel.Text);
                 Assert.Equal(Color.Red, setpointLabel.ForeColor);
-                Ui.Find<NumericUpDown>(bpc, "atmospheric_setpoint_numericUpDown").Value = 55;
+                Ui.Find<NumericUpDown>(bpc, "atmospheric_setpoint_numericUpDown").Value = 54.6m;
                 lines.Line.AssertWrites("write register 4105 55", write.PerformClick);
 
                 lines.Line.AssertWrites("write coil 2060 0", () => setpointAutoman.Checked = false);

@@ -29,6 +29,7 @@ namespace ContSys.Tests
                 TextBox chemicalPump = Ui.Find<TextBox>(fs, "Chemical_pump_textBox");
                 Assert.Equal("False", chemicalPump.Text);
                 Assert.Equal(Color.Red, chemicalPump.BackColor);
+                Assert.Equal("True", Ui.Find<TextBox>(fs, "Air_Compressor_Sprinkler1_textBox").Text);
 
                 Button button = Ui.Find<Button>(fs, "Electrofilter_button");
                 lines.Line.AssertWrites("write coil 1297 1", button.PerformClick);

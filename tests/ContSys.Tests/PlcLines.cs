@@ -40,6 +40,7 @@ input 1030 1         # boiler water level high
 input 1045 1         # 3-phase pump on
 input 1041 1         # electrofilter on
 input 1026 0         # chemical pump off
+input 1027 1         # air compressor sprinkler 1 on
 ";
         readonly List<Process> processes = new List<Process>();
         public readonly PlcLine Line;

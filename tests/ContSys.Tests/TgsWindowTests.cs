@@ -27,6 +27,10 @@ namespace ContSys.Tests
 
                 Ui.Find<NumericUpDown>(tgs, "rpm_setpoint_numericUpDown").Value = 3000;
                 lines.Line.AssertWrites("write register 4106 3000", Ui.Find<Button>(tgs, "writeRpmSetpoint_button").PerformClick);
+                NumericUpDown valveOpening = Ui.Find<NumericUpDown>(tgs, "valveOpening_setpoint_numericUpDown");
+                valveOpening.Value = 40.6m;   // as typed: the box shows 41 and keeps 40.6
+                lines.Line.AssertWrites("write register 4109 41", Ui.Find<Button>(tgs, "writeValveOpening_button").PerformClick);
+                Assert.Equal("41", valveOpening.Text);
                 Ui.Find<NumericUpDown>(tgs, "PID_parameter_7_numericUpDown").Value = 777;
                 lines.Line.AssertWrites("write register 4203 777", Ui.Find<Button>(tgs, "write_PID_parameter_7_button").PerformClick);
 

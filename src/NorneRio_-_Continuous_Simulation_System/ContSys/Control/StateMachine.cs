@@ -112,9 +112,9 @@ namespace ContSys
         const int ADDR_FS_SET_Air_Compressor_Sprinkler_2 = 1284;
         const int ADDR_FS_SET_Air_Compressor_Sprinkler_3 = 1285;
         const int ADDR_FS_SET_Air_Compressor_Sprinkler_4 = 1299;
-        const int ADDR_FS_CURR_Air_Compressor_Sprinkler_1_STATUS = 1283;
-        const int ADDR_FS_CURR_Air_Compressor_Sprinkler_2_STATUS = 1284;
-        const int ADDR_FS_CURR_Air_Compressor_Sprinkler_3_STATUS = 1285;
+        const int ADDR_FS_CURR_Air_Compressor_Sprinkler_1_STATUS = 1027;
+        const int ADDR_FS_CURR_Air_Compressor_Sprinkler_2_STATUS = 1028;
+        const int ADDR_FS_CURR_Air_Compressor_Sprinkler_3_STATUS = 1029;
         const int ADDR_FS_CURR_Air_Compressor_Sprinkler_4_STATUS = 1043;
         
 
@@ -184,11 +184,11 @@ namespace ContSys
         private void OnTimedEvent(Object source, ElapsedEventArgs e)
         {
             Console.WriteLine("check Sensors at {0:HH:mm:ss.fff}", e.SignalTime);
-            CheckSensors();
-            filelogger.log();
+            if (CheckSensors())
+                filelogger.log();
         }
 
-        private void CheckSensors()    //timer
+        private bool CheckSensors()    //timer
         {
             string current = "";
             try
@@ -245,11 +245,13 @@ namespace ContSys
                 fs_current_Electrofilter_status = gModbusMaster.ReadInputs(2, ADDR_FS_CURR_ELECTROFILTER_STATUS, 1)[0]; // CUrr_Lance_ON/OFF for Electrofilter
                 fs_current_Temperature1 = gModbusMaster.ReadHoldingRegisters(3, ADDR_FS_CURR_TEMPERATURE1, 1)[0];
                 fs_current_Temperature2 = gModbusMaster.ReadHoldingRegisters(2, ADDR_FS_CURR_TEMPERATURE2, 1)[0];
+                return true;
             }
             catch(Exception ex)
             {
                 Console.WriteLine(current + ": READ ERROR!!!!!!!!!!!!!!!!!!!");
                 Console.WriteLine(ex.Message);
+                return false;   // the values after the failed read are stale: not logged
             }
         }
 
