@@ -295,8 +295,6 @@ namespace ContSys
         }
         public void turbineGoveringSystem_setValveOpening(ushort opening) //터빈 밸브 개폐율 설정
         {
-            ushort[] a = new ushort[1];
-            a[0]=opening;
             gModbusMaster.WriteSingleRegister(2, ADDR_TGS_SET_VALVE_OPENING, opening);
         }
         public void turbineGoveringSystem_setpointForRPM(ushort setpoint)  //터빈 설정 회전수 설정
@@ -306,22 +304,14 @@ namespace ContSys
 
         public void tgs_PID_paraparameter_0(ushort paraparameter_0) // PID parameter 
         {
-           
-            ushort[] a = new ushort[1];
-            a[0] = paraparameter_0; 
             gModbusMaster.WriteSingleRegister(2, ADDR_PID_parameter_0, paraparameter_0);
         }
         public void tgs_PID_paraparameter_1(ushort paraparameter_1) // PID parameter 
         {
-            ushort[] a = new ushort[1];
-            a[0] = paraparameter_1;
             gModbusMaster.WriteSingleRegister(2, ADDR_PID_parameter_1, paraparameter_1);
         }
         public void tgs_PID_paraparameter_2(ushort paraparameter_2) // PID parameter 
         {
-
-            ushort[] a = new ushort[1];
-            a[0] = paraparameter_2;
             gModbusMaster.WriteSingleRegister(2, ADDR_PID_parameter_2, paraparameter_2);
         }
         public void tgs_PID_paraparameter_3(ushort setpoint) // PID parameter 
