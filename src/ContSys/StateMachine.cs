@@ -159,7 +159,7 @@ namespace ContSys
                     objModbusMaster = new ModbusASCIIMaster(slavePort, 9600, 7, StopBits.One, Parity.Even);
 
                     objModbusMaster.Connection();
-                    gModbusMaster = (IModbusMaster)(object)objModbusMaster;
+                    gModbusMaster = (IModbusMaster)objModbusMaster;
                 }
 
                 Console.WriteLine("CONNECTEDDDDDDDDDDDDDDDDDD!!!!!!!!!!!!!!!!!!!");
