@@ -302,43 +302,43 @@ namespace ContSys
             gModbusMaster.WriteSingleRegister(2, ADDR_TGS_SETPOINT_RPM, setpoint);
         }
 
-        public void tgs_PID_paraparameter_0(ushort paraparameter_0) // PID parameter 
+        public void tgs_PID_parameter_0(ushort parameter_0) // PID parameter 
         {
-            gModbusMaster.WriteSingleRegister(2, ADDR_PID_parameter_0, paraparameter_0);
+            gModbusMaster.WriteSingleRegister(2, ADDR_PID_parameter_0, parameter_0);
         }
-        public void tgs_PID_paraparameter_1(ushort paraparameter_1) // PID parameter 
+        public void tgs_PID_parameter_1(ushort parameter_1) // PID parameter 
         {
-            gModbusMaster.WriteSingleRegister(2, ADDR_PID_parameter_1, paraparameter_1);
+            gModbusMaster.WriteSingleRegister(2, ADDR_PID_parameter_1, parameter_1);
         }
-        public void tgs_PID_paraparameter_2(ushort paraparameter_2) // PID parameter 
+        public void tgs_PID_parameter_2(ushort parameter_2) // PID parameter 
         {
-            gModbusMaster.WriteSingleRegister(2, ADDR_PID_parameter_2, paraparameter_2);
+            gModbusMaster.WriteSingleRegister(2, ADDR_PID_parameter_2, parameter_2);
         }
-        public void tgs_PID_paraparameter_3(ushort setpoint) // PID parameter 
+        public void tgs_PID_parameter_3(ushort setpoint) // PID parameter 
         {
             gModbusMaster.WriteSingleRegister(2, ADDR_PID_parameter_3, setpoint);
         }
-        public void tgs_PID_paraparameter_4(ushort setpoint) // PID parameter 
+        public void tgs_PID_parameter_4(ushort setpoint) // PID parameter 
         {
             gModbusMaster.WriteSingleRegister(2, ADDR_PID_parameter_4, setpoint);
         }
-        public void tgs_PID_paraparameter_5(ushort setpoint) // PID parameter 
+        public void tgs_PID_parameter_5(ushort setpoint) // PID parameter 
         {
             gModbusMaster.WriteSingleRegister(2, ADDR_PID_parameter_5, setpoint);
         }
-        public void tgs_PID_paraparameter_6(ushort setpoint) // PID parameter 
+        public void tgs_PID_parameter_6(ushort setpoint) // PID parameter 
         {
             gModbusMaster.WriteSingleRegister(2, ADDR_PID_parameter_6, setpoint);
         }
-        public void tgs_PID_paraparameter_7(ushort setpoint) // PID parameter 
+        public void tgs_PID_parameter_7(ushort setpoint) // PID parameter 
         {
             gModbusMaster.WriteSingleRegister(2, ADDR_PID_parameter_7, setpoint);
         }
-        public void tgs_PID_paraparameter_8(ushort setpoint) // PID parameter 
+        public void tgs_PID_parameter_8(ushort setpoint) // PID parameter 
         {
             gModbusMaster.WriteSingleRegister(2, ADDR_PID_parameter_8, setpoint);
         }
-        public void tgs_PID_paraparameter_9(ushort setpoint) // PID parameter 
+        public void tgs_PID_parameter_9(ushort setpoint) // PID parameter 
         {
             gModbusMaster.WriteSingleRegister(2, ADDR_PID_parameter_9, setpoint);
         }

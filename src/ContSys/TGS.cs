@@ -165,52 +165,52 @@ namespace ContSys
 
         private void write_PID_parameter_0_button_Click(object sender, EventArgs e)
         {
-            sm.tgs_PID_paraparameter_0(ushort.Parse(PID_parameter_0_numericUpDown.Value.ToString("F0")));
+            sm.tgs_PID_parameter_0(ushort.Parse(PID_parameter_0_numericUpDown.Value.ToString("F0")));
         }
 
         private void write_PID_parameter_1_button_Click(object sender, EventArgs e)
         {
-            sm.tgs_PID_paraparameter_1(ushort.Parse(PID_parameter_1_numericUpDown.Value.ToString("F0")));
+            sm.tgs_PID_parameter_1(ushort.Parse(PID_parameter_1_numericUpDown.Value.ToString("F0")));
         }
 
         private void write_PID_parameter_2_button_Click(object sender, EventArgs e)
         {
-            sm.tgs_PID_paraparameter_2(ushort.Parse(PID_parameter_2_numericUpDown.Value.ToString("F0")));
+            sm.tgs_PID_parameter_2(ushort.Parse(PID_parameter_2_numericUpDown.Value.ToString("F0")));
         }
 
         private void write_PID_parameter_3_button_Click(object sender, EventArgs e)
         {
-            sm.tgs_PID_paraparameter_3(ushort.Parse(PID_parameter_3_numericUpDown.Value.ToString("F0")));
+            sm.tgs_PID_parameter_3(ushort.Parse(PID_parameter_3_numericUpDown.Value.ToString("F0")));
         }
 
         private void write_PID_parameter_4_button_Click(object sender, EventArgs e)
         {
-            sm.tgs_PID_paraparameter_4(ushort.Parse(PID_parameter_4_numericUpDown.Value.ToString("F0")));
+            sm.tgs_PID_parameter_4(ushort.Parse(PID_parameter_4_numericUpDown.Value.ToString("F0")));
         }
 
         private void write_PID_parameter_5_button_Click(object sender, EventArgs e)
         {
-            sm.tgs_PID_paraparameter_5(ushort.Parse(PID_parameter_5_numericUpDown.Value.ToString("F0")));
+            sm.tgs_PID_parameter_5(ushort.Parse(PID_parameter_5_numericUpDown.Value.ToString("F0")));
         }
 
         private void write_PID_parameter_6_button_Click(object sender, EventArgs e)
         {
-            sm.tgs_PID_paraparameter_6(ushort.Parse(PID_parameter_6_numericUpDown.Value.ToString("F0")));
+            sm.tgs_PID_parameter_6(ushort.Parse(PID_parameter_6_numericUpDown.Value.ToString("F0")));
         }
 
         private void write_PID_parameter_7_button_Click(object sender, EventArgs e)
         {
-            sm.tgs_PID_paraparameter_7(ushort.Parse(PID_parameter_7_numericUpDown.Value.ToString("F0")));
+            sm.tgs_PID_parameter_7(ushort.Parse(PID_parameter_7_numericUpDown.Value.ToString("F0")));
         }
 
         private void write_PID_parameter_8_button_Click(object sender, EventArgs e)
         {
-            sm.tgs_PID_paraparameter_8(ushort.Parse(PID_parameter_8_numericUpDown.Value.ToString("F0")));
+            sm.tgs_PID_parameter_8(ushort.Parse(PID_parameter_8_numericUpDown.Value.ToString("F0")));
         }
 
         private void write_PID_parameter_9_button_Click(object sender, EventArgs e)
         {
-            sm.tgs_PID_paraparameter_9(ushort.Parse(PID_parameter_9_numericUpDown.Value.ToString("F0")));
+            sm.tgs_PID_parameter_9(ushort.Parse(PID_parameter_9_numericUpDown.Value.ToString("F0")));
         }
 
         protected override void Dispose(bool disposing)
